@@ -1,0 +1,4 @@
+public class ContactusBAL
+{
+    public string Cname, Cemail, Cmbl, Cmsg;
+}

@@ -1,0 +1,4 @@
+public class FeedbackBAL
+{
+    public string fdbname, fdbemail, fdbrateus, fdbmsg;
+}
